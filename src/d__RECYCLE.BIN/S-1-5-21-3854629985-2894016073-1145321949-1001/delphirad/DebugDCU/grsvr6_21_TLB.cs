@@ -20,6 +20,12 @@ namespace grsvr6Lib
         [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         void _ObjLoad();
         
+        [System.Runtime.InteropServices.DispIdAttribute(101)]
+        IGRPrinter Printer { [System.Runtime.InteropServices.DispIdAttribute(101)] [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] get; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(102)]
+        IGRParameters Parameters { [System.Runtime.InteropServices.DispIdAttribute(102)] [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] get; }
+        
         [System.Runtime.InteropServices.DispIdAttribute(201)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
         IGRControl ControlByName([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string Name);
@@ -326,4 +332,135 @@ namespace grsvr6Lib
     
     [System.Runtime.InteropServices.ComVisible(false)]
     public delegate void _IGridppReportEvents_GroupBeginEventHandler([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] IGRGroup pSender);
+
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
+    public sealed class _IGridppReportEvents_SinkHelper : _IGridppReportEvents
+    {
+        public _IGridppReportEvents_BeforePostRecordEventHandler m_BeforePostRecordDelegate;
+        public _IGridppReportEvents_BeforeSortEventHandler m_BeforeSortDelegate;
+        public _IGridppReportEvents_ChartRequestDataEventHandler m_ChartRequestDataDelegate;
+        public _IGridppReportEvents_ControlCustomDrawEventHandler m_ControlCustomDrawDelegate;
+        public _IGridppReportEvents_ExportBeginEventHandler m_ExportBeginDelegate;
+        public _IGridppReportEvents_ExportEndEventHandler m_ExportEndDelegate;
+        public _IGridppReportEvents_FetchRecordEventHandler m_FetchRecordDelegate;
+        public _IGridppReportEvents_FieldGetDisplayTextEventHandler m_FieldGetDisplayTextDelegate;
+        public _IGridppReportEvents_GeneratePagesBeginEventHandler m_GeneratePagesBeginDelegate;
+        public _IGridppReportEvents_GeneratePagesEndEventHandler m_GeneratePagesEndDelegate;
+        public _IGridppReportEvents_GroupBeginEventHandler m_GroupBeginDelegate;
+
+        public void Initialize()
+        {
+        }
+
+        public void FetchRecord()
+        {
+            m_FetchRecordDelegate?.Invoke();
+        }
+
+        public void BeforePostRecord()
+        {
+            m_BeforePostRecordDelegate?.Invoke();
+        }
+
+        public void BeforeSort(string SortFields)
+        {
+            m_BeforeSortDelegate?.Invoke(SortFields);
+        }
+
+        public void RuntimeError(int ErrorID, string ErrorMsg)
+        {
+        }
+
+        public void ProcessBegin()
+        {
+        }
+
+        public void ProcessEnd()
+        {
+        }
+
+        public void GroupBegin(IGRGroup pSender)
+        {
+            m_GroupBeginDelegate?.Invoke(pSender);
+        }
+
+        public void GroupEnd(IGRGroup pSender)
+        {
+        }
+
+        public void ProcessRecord()
+        {
+        }
+
+        public void GeneratePagesBegin()
+        {
+            m_GeneratePagesBeginDelegate?.Invoke();
+        }
+
+        public void GeneratePagesEnd()
+        {
+            m_GeneratePagesEndDelegate?.Invoke();
+        }
+
+        public void PageProcessRecord()
+        {
+        }
+
+        public void PageStart()
+        {
+        }
+
+        public void PageEnd()
+        {
+        }
+
+        public void SectionFormat(IGRSection pSender)
+        {
+        }
+
+        public void FieldGetDisplayText(IGRField pSender)
+        {
+            m_FieldGetDisplayTextDelegate?.Invoke(pSender);
+        }
+
+        public void TextBoxGetDisplayText(IGRTextBox pSender)
+        {
+        }
+
+        public void ControlCustomDraw(IGRControl pSender, IGRGraphics pGraphics)
+        {
+            m_ControlCustomDrawDelegate?.Invoke(pSender, pGraphics);
+        }
+
+        public void ChartRequestData(IGRChart pSender)
+        {
+            m_ChartRequestDataDelegate?.Invoke(pSender);
+        }
+
+        public void PrintBegin()
+        {
+        }
+
+        public void PrintEnd()
+        {
+        }
+
+        public void PrintPage(int PageNo)
+        {
+        }
+
+        public void PrintAborted()
+        {
+        }
+
+        public void ExportBegin(IGRExportOption pOptionObject)
+        {
+            m_ExportBeginDelegate?.Invoke(pOptionObject);
+        }
+
+        public void ExportEnd(IGRExportOption pOptionObject)
+        {
+            m_ExportEndDelegate?.Invoke(pOptionObject);
+        }
+    }
 }
