@@ -9,12 +9,12 @@ namespace grsvr6Lib
     {
         [DispId(0x3ea)]
         string Tag { [DispId(0x3ea), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(0x3ea), MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x3e9), TypeLibFunc((short) 0x40)]
-        void _ObjLoad();
-        [DispId(0x3e8), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40)]
-        void _ObjSave();
         [DispId(0x3eb), MethodImpl(MethodImplOptions.InternalCall)]
         void Assign([In, MarshalAs(UnmanagedType.IDispatch)] object Object);
+        [DispId(0x3e8), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40)]
+        void _ObjSave();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x3e9), TypeLibFunc((short) 0x40)]
+        void _ObjLoad();
         [DispId(0x1), ComAliasName("grsvr6Lib.GRControlType")]
         GRControlType ControlType { [DispId(0x1), MethodImpl(MethodImplOptions.InternalCall)] [return: ComAliasName("grsvr6Lib.GRControlType")] get; }
         [DispId(0x2)]

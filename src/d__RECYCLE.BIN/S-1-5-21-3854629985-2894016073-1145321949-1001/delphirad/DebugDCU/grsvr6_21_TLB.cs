@@ -46,7 +46,7 @@ namespace grsvr6Lib
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
         IGRParameter ParameterByName([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string Name);
         
-        [System.Runtime.InteropServices.DispIdAttribute(216)]
+        [System.Runtime.InteropServices.DispIdAttribute(206)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
         IGRControl FindFirstControl();
         
