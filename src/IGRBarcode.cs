@@ -10,7 +10,7 @@ namespace grsvr6Lib {
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.GuidAttribute("530A8E53-DFD5-4B95-A4F3-636E00D801D8")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4288)]
     public interface IGRBarcode : IGRControl {
         
         /// <summary>
@@ -40,7 +40,7 @@ namespace grsvr6Lib {
         /// _ObjSave Method
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1000)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void _ObjSave();
         
@@ -48,7 +48,7 @@ namespace grsvr6Lib {
         /// _ObjLoad Method
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1001)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void _ObjLoad();
         
@@ -657,7 +657,7 @@ namespace grsvr6Lib {
         [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")]
         uint _RealViewBackColor {
             [System.Runtime.InteropServices.DispIdAttribute(80)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
             [return: System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")]
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
@@ -670,7 +670,7 @@ namespace grsvr6Lib {
         [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_HANDLE")]
         int _ControlHandle {
             [System.Runtime.InteropServices.DispIdAttribute(82)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
             [return: System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_HANDLE")]
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;

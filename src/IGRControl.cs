@@ -26,12 +26,12 @@ namespace grsvr6Lib
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void Assign([In()] [MarshalAs(UnmanagedType.IDispatch)] object Object);
 
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(1000)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void _ObjSave();
         
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(1001)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void _ObjLoad();
@@ -434,7 +434,7 @@ namespace grsvr6Lib
         [DispId(80)]
         [ComAliasName("stdole.OLE_COLOR")]
         uint _RealViewBackColor { [DispId(80)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: ComAliasName("stdole.OLE_COLOR")]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         get; }
@@ -442,7 +442,7 @@ namespace grsvr6Lib
         [DispId(82)]
         [ComAliasName("stdole.OLE_HANDLE")]
         int _ControlHandle { [DispId(82)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: ComAliasName("stdole.OLE_HANDLE")]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         get; }

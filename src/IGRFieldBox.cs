@@ -4,16 +4,16 @@ namespace grsvr6Lib
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [Guid("FE9AA791-4C55-4E06-A592-08D8DF88A941"), ComImport, TypeLibType((short) 0x10c0)]
+    [Guid("FE9AA791-4C55-4E06-A592-08D8DF88A941"), ComImport, TypeLibType(0x10c0)]
     public interface IGRFieldBox : IGRTextBox
     {
         [DispId(0x3ea)]
         string Tag { [DispId(0x3ea), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(0x3ea), MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
         [DispId(0x3eb), MethodImpl(MethodImplOptions.InternalCall)]
         void Assign([In, MarshalAs(UnmanagedType.IDispatch)] object Object);
-        [DispId(0x3e8), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40)]
+        [DispId(0x3e8), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void _ObjSave();
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x3e9), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x3e9), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void _ObjLoad();
         [DispId(0x1), ComAliasName("grsvr6Lib.GRControlType")]
         GRControlType ControlType { [DispId(0x1), MethodImpl(MethodImplOptions.InternalCall)] [return: ComAliasName("grsvr6Lib.GRControlType")] get; }
@@ -112,9 +112,9 @@ namespace grsvr6Lib
         [DispId(0x4a), MethodImpl(MethodImplOptions.InternalCall)]
         void DrawDefault();
         [DispId(0x50), ComAliasName("stdole.OLE_COLOR")]
-        uint _RealViewBackColor { [DispId(0x50), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40)] [return: ComAliasName("stdole.OLE_COLOR")] get; }
+        uint _RealViewBackColor { [DispId(0x50), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)] [return: ComAliasName("stdole.OLE_COLOR")] get; }
         [DispId(0x52), ComAliasName("stdole.OLE_HANDLE")]
-        int _ControlHandle { [DispId(0x52), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40)] [return: ComAliasName("stdole.OLE_HANDLE")] get; }
+        int _ControlHandle { [DispId(0x52), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)] [return: ComAliasName("stdole.OLE_HANDLE")] get; }
         [DispId(0x53), MethodImpl(MethodImplOptions.InternalCall)]
         void _HasCustomDrawScript();
         [DispId(0x54), MethodImpl(MethodImplOptions.InternalCall)]
@@ -138,8 +138,8 @@ namespace grsvr6Lib
         [DispId(0x96)]
         string GetDisplayTextScript { [DispId(0x96), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(0x96), MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
         [DispId(0xa0)]
-        string _ExportXlsFormat { [DispId(0xa0), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40)] [return: MarshalAs(UnmanagedType.BStr)] get; }
-        [DispId(0xa1), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40)]
+        string _ExportXlsFormat { [DispId(0xa0), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [DispId(0xa1), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void _FetchExportData(out double pValue, [MarshalAs(UnmanagedType.BStr)] out string pFormatText, [ComAliasName("grsvr6Lib.GRFieldType")] out GRFieldType pDataType);
         [DispId(0xa2), MethodImpl(MethodImplOptions.InternalCall)]
         void _HasGetDisplayTextScript();

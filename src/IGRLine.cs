@@ -32,12 +32,12 @@ namespace grsvr6Lib
         void Assign([MarshalAs(UnmanagedType.IDispatch), In()] object Object);
         
         [DispId(1000)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void _ObjSave();
         
         [DispId(1001)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void _ObjLoad();
         
@@ -535,7 +535,7 @@ namespace grsvr6Lib
         {
             [return: ComAliasName("stdole.OLE_COLOR")]
             [DispId(80)]
-            [TypeLibFunc(64)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
         }
@@ -545,7 +545,7 @@ namespace grsvr6Lib
         {
             [return: ComAliasName("stdole.OLE_HANDLE")]
             [DispId(82)]
-            [TypeLibFunc(64)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
         }

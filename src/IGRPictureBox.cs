@@ -3,16 +3,16 @@ namespace grsvr6Lib
     using System;
     using System.Runtime.InteropServices;
 
-    [ComImport, TypeLibType((short) 0x10c0), Guid("C04A6148-7500-41ef-8062-BD89A0A92D40")]
+    [ComImport, TypeLibType(0x10c0), Guid("C04A6148-7500-41ef-8062-BD89A0A92D40")]
     public interface IGRPictureBox : IGRControl
     {
         [DispId(0x3ea)]
         string Tag { get; set; }
         [DispId(0x3eb)]
         void Assign([In, MarshalAs(UnmanagedType.IDispatch)] object Object);
-        [DispId(0x3e8), TypeLibFunc((short) 0x40)]
+        [DispId(0x3e8), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void _ObjSave();
-        [DispId(0x3e9), TypeLibFunc((short) 0x40)]
+        [DispId(0x3e9), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void _ObjLoad();
         [DispId(1)]
         GRControlType ControlType { get; }
@@ -111,9 +111,9 @@ namespace grsvr6Lib
         [DispId(0x4a)]
         void DrawDefault();
         [DispId(80), ComAliasName("stdole.OLE_COLOR")]
-        uint _RealViewBackColor { [TypeLibFunc((short) 0x40)] get; }
+        uint _RealViewBackColor { [TypeLibFunc(TypeLibFuncFlags.FHidden)] get; }
         [ComAliasName("stdole.OLE_HANDLE"), DispId(0x52)]
-        int _ControlHandle { [TypeLibFunc((short) 0x40)] get; }
+        int _ControlHandle { [TypeLibFunc(TypeLibFuncFlags.FHidden)] get; }
         [DispId(0x53)]
         void _HasCustomDrawScript();
         [DispId(0x54)]

@@ -20,10 +20,10 @@ namespace grsvr6Lib {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1003)]
         void Assign([MarshalAs(UnmanagedType.IDispatch), In] object Object);
         
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(1000), TypeLibFunc(64)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1000), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void _ObjSave();
         
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(64), DispId(1001)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(1001)]
         void _ObjLoad();
        
         [DispId(1)]
@@ -407,10 +407,10 @@ namespace grsvr6Lib {
         void DrawDefault();
         
         [DispId(80), ComAliasName("stdole.OLE_COLOR")]
-        uint _RealViewBackColor { [MethodImpl(MethodImplOptions.InternalCall), DispId(80), TypeLibFunc(64)] [return: ComAliasName("stdole.OLE_COLOR")] get; }
+        uint _RealViewBackColor { [MethodImpl(MethodImplOptions.InternalCall), DispId(80), TypeLibFunc(TypeLibFuncFlags.FHidden)] [return: ComAliasName("stdole.OLE_COLOR")] get; }
 
         [DispId(0x52), ComAliasName("stdole.OLE_HANDLE")]
-        int _ControlHandle { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(64), DispId(0x52)] [return: ComAliasName("stdole.OLE_HANDLE")] get; }
+        int _ControlHandle { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x52)] [return: ComAliasName("stdole.OLE_HANDLE")] get; }
 
         [DispId(0x53), MethodImpl(MethodImplOptions.InternalCall)]
         void _HasCustomDrawScript();

@@ -23,12 +23,12 @@ namespace grsvr6Lib {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void Assign([In] [MarshalAs(UnmanagedType.IDispatch)] object Object);
         
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(1000)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void _ObjSave();
         
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(1001)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void _ObjLoad();
@@ -486,7 +486,7 @@ namespace grsvr6Lib {
         [ComAliasName("stdole.OLE_COLOR")]
         [DispId(80)]
         uint _RealViewBackColor {
-            [TypeLibFunc(64)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [DispId(80)]
             [return: ComAliasName("stdole.OLE_COLOR")]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -496,7 +496,7 @@ namespace grsvr6Lib {
         [ComAliasName("stdole.OLE_HANDLE")]
         [DispId(82)]
         int _ControlHandle {
-            [TypeLibFunc(64)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [DispId(82)]
             [return: ComAliasName("stdole.OLE_HANDLE")]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -605,14 +605,14 @@ namespace grsvr6Lib {
         
         [DispId(160)]
         string _ExportXlsFormat {
-            [TypeLibFunc(64)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [DispId(160)]
             [return: MarshalAs(UnmanagedType.BStr)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             get;
         }
         
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(161)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void _FetchExportData(

@@ -27,13 +27,13 @@ public interface IGRSummaryBox : IGRTextBox
     void Assign([In][MarshalAs(UnmanagedType.IDispatch)] object Object);
 
     [MethodImpl(MethodImplOptions.InternalCall)]
-    [TypeLibFunc(64)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     [DispId(1000)]
     void _ObjSave();
 
     [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(1001)]
-    [TypeLibFunc(64)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     void _ObjLoad();
 
     [ComAliasName("grsvr6Lib.GRControlType")]
@@ -573,7 +573,7 @@ public interface IGRSummaryBox : IGRTextBox
     {
         [return: ComAliasName("stdole.OLE_COLOR")]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(80)]
         get;
     }
@@ -584,7 +584,7 @@ public interface IGRSummaryBox : IGRTextBox
     {
         [return: ComAliasName("stdole.OLE_HANDLE")]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(82)]
         get;
     }
@@ -711,13 +711,13 @@ public interface IGRSummaryBox : IGRTextBox
     {
         [return: MarshalAs(UnmanagedType.BStr)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(160)]
         get;
     }
 
     [MethodImpl(MethodImplOptions.InternalCall)]
-    [TypeLibFunc(64)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     [DispId(161)]
     void _FetchExportData(
         out double pValue, 

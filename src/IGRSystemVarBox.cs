@@ -24,11 +24,11 @@ namespace grsvr6Lib {
         void Assign([In()] [MarshalAs(UnmanagedType.IDispatch)] object Object);
         [DispId(1000)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void _ObjSave();
         [DispId(1001)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void _ObjLoad();
         
         [DispId(1)]
@@ -524,7 +524,7 @@ namespace grsvr6Lib {
             [MethodImplAttribute(MethodImplOptions.InternalCall)]
             [DispId(80)]
             [return: ComAliasName("stdole.OLE_COLOR")]
-            [TypeLibFunc(64)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             get;
         }
         
@@ -534,7 +534,7 @@ namespace grsvr6Lib {
             [MethodImplAttribute(MethodImplOptions.InternalCall)]
             [DispId(82)]
             [return: ComAliasName("stdole.OLE_HANDLE")]
-            [TypeLibFunc(64)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             get;
         }
         
@@ -651,13 +651,13 @@ namespace grsvr6Lib {
             [MethodImplAttribute(MethodImplOptions.InternalCall)]
             [DispId(160)]
             [return: MarshalAs(UnmanagedType.BStr)]
-            [TypeLibFunc(64)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             get;
         }
         
         [DispId(161)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void _FetchExportData(out double pValue, [MarshalAs(UnmanagedType.BStr)] out string pFormatText, [ComAliasName("grsvr6Lib.GRFieldType")] out GRFieldType pDataType);
         
         [DispId(162)]

@@ -28,12 +28,12 @@ public interface IGRTextBox : IGRControl {
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(1000)]
-	[TypeLibFunc(64)]
+	[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 	void _ObjSave();
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(1001)]
-	[TypeLibFunc(64)]
+	[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 	void _ObjLoad();
 
 	[ComAliasName("grsvr6Lib.GRControlType")]
@@ -571,7 +571,7 @@ public interface IGRTextBox : IGRControl {
 	[DispId(80)]
 	uint _RealViewBackColor {
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[return: ComAliasName("stdole.OLE_COLOR")]
 		[DispId(80)]
 		get;
@@ -581,7 +581,7 @@ public interface IGRTextBox : IGRControl {
 	[DispId(82)]
 	int _ControlHandle {
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[return: ComAliasName("stdole.OLE_HANDLE")]
 		[DispId(82)]
 		get;
@@ -707,7 +707,7 @@ public interface IGRTextBox : IGRControl {
 	[DispId(160)]
 	string _ExportXlsFormat {
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[return: MarshalAs(UnmanagedType.BStr)]
 		[DispId(160)]
 		get;
@@ -715,7 +715,7 @@ public interface IGRTextBox : IGRControl {
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(161)]
-	[TypeLibFunc(64)]
+	[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 	void _FetchExportData(out double pValue, [MarshalAs(UnmanagedType.BStr)] out string pFormatText, [ComAliasName("grsvr6Lib.GRFieldType")] out GRFieldType pDataType);
 
 	[MethodImpl(MethodImplOptions.InternalCall)]

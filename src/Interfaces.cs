@@ -16,9 +16,9 @@ namespace grsvr6Lib
         [DispId(1003), MethodImpl(MethodImplOptions.InternalCall)]
         void Assign([In, MarshalAs(UnmanagedType.IDispatch)] object Object);
 
-        [DispId(1000), TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1000), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         void _ObjSave();
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(1001), TypeLibFunc(0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1001), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void _ObjLoad();
 
         [DispId(1), ComAliasName("grsvr6Lib.GRSectionType")]
